@@ -390,7 +390,8 @@ namespace SIAA_
                 // paths keep the original casing.
                 USUARIO = USUARIO.Trim().ToUpper();
 
-                DirectorySearcher search = new DirectorySearcher();
+                // The search starts at the domain root (the default naming context of the directory).
+                DirectorySearcher search = new DirectorySearcher(new DirectoryEntry());
                 // The account name goes into the LDAP filter as it is. String.Format has no
                 // placeholders here, so it only returns the concatenated text.
                 search.Filter = String.Format("sAMAccountName=" + USUARIO);

@@ -161,6 +161,21 @@ namespace SIAA_
             CARRERA_COORD = CARRERA_COORD.Trim('~');
         }
 
+        /// <summary>
+        /// Options of the profile in GRUPO: the coordinated career, the caption that ListasDeAsistencia
+        /// checks for the academic groups, and the notices of the coordinators and the computing group.
+        /// </summary>
+        private void muestraOpcionesSegunPerfil()
+        {
+            obtenCarreraCoord();
+
+            if (GRUPO.Contains("AreaAcademica") || GRUPO.Contains("InvestigacionEducativa") || GRUPO.Contains("computo-maestros"))
+                Grupos_ListasDeAsistencia.Text = "Revisar Horarios de Materias";
+
+            if (GRUPO.Contains("coordinadores-licenciatura")) timerMuestraMensajeParaCoordinadores.Start();
+            if (GRUPO.Contains("grupo-computacion")) timerMuestraMensajeParaGrupoComputacion.Start();
+        }
+
         private void timerMuestraMensajeParaGrupoComputacion_Tick(object sender, EventArgs e)
         {
             timerMuestraMensajeParaGrupoComputacion.Stop();
