@@ -17,7 +17,7 @@ namespace Modulos
             Text = titulo;
             ClientSize = new Size(520, 300);
             StartPosition = FormStartPosition.CenterScreen;
-            Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = string.Join("\r\n", valores) });
+            Controls.Add(new Label { Dock = DockStyle.Fill, Padding = new Padding(10), Text = string.Join("\r\n", valores) });
         }
     }
 
