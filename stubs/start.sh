@@ -10,20 +10,7 @@ raiz=$(cd "$(dirname "$0")/.." && pwd)
 bin=$raiz/src/bin/Debug/net48
 servidor=$raiz/stubs/SqlServer/bin/Debug/net48/SqlServer.exe
 [ -f "$bin/SIAE.exe" ] && [ -f "$servidor" ] || dotnet build "$raiz/SIAE.slnx"
-trabajo=$(mktemp -d /tmp/siae.XXXXXX)
-pids=()
-termina() {
-    [ -f "$trabajo/ldap/slapd.pid" ] && kill "$(cat "$trabajo/ldap/slapd.pid")"
-    [ ${#pids[@]} -eq 0 ] || kill "${pids[@]}" 2>/dev/null
-    rm -rf "$trabajo"
-}
-trap termina EXIT
-if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :99 -ac -screen 0 1280x1024x24 >/dev/null 2>&1 & pids+=($!)
-    export DISPLAY=:99
-    sleep 1
-fi
-"$raiz/stubs/Directorio/directorio.sh" "$trabajo/ldap" "$raiz/stubs/Directorio/cuentas.ldif"
+. "$raiz/stubs/entorno.sh" "$raiz/stubs/Directorio/cuentas.ldif"
 mono "$servidor" --base "$trabajo/siae.db" --sql "$raiz/src/SIAE.sql" --sql "$raiz/stubs/SqlServer/demo.sql" & pids+=($!)
 "$raiz/stubs/prepara.sh" "$cuenta" "$trabajo/programa" "$bin"
 cd "$trabajo/programa"

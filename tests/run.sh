@@ -6,20 +6,7 @@
 set -u
 raiz=$(cd "$(dirname "$0")/.." && pwd)
 dotnet build "$raiz/SIAE.slnx" -nologo -v q || exit 1
-trabajo=$(mktemp -d /tmp/siae-pruebas.XXXXXX)
-pids=()
-termina() {
-    [ -f "$trabajo/ldap/slapd.pid" ] && kill "$(cat "$trabajo/ldap/slapd.pid")"
-    [ ${#pids[@]} -eq 0 ] || kill "${pids[@]}" 2>/dev/null
-    rm -rf "$trabajo"
-}
-trap termina EXIT
-if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :98 -ac -screen 0 1280x1024x24 >/dev/null 2>&1 & pids+=($!)
-    export DISPLAY=:98
-    sleep 1
-fi
-"$raiz/stubs/Directorio/directorio.sh" "$trabajo/ldap" "$raiz/tests/SIAE.Tests/prueba.ldif" || exit 1
+. "$raiz/stubs/entorno.sh" "$raiz/tests/SIAE.Tests/prueba.ldif"
 "$raiz/stubs/prepara.sh" prueba "$trabajo/programa" "$raiz/src/bin/Debug/net48" || exit 1
 cp -r "$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: //')/xunit.runner.console/2.9.3/tools/net48" "$trabajo/xunit"
 cd "$trabajo/programa"
