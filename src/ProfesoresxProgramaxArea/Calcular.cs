@@ -9,11 +9,11 @@ namespace ProfesoresxProgramaxArea
     /// </summary>
     public class Calcular
     {
-        private string CADENA_CONEXION = "";
-
+        /// <summary>
+        /// The calculation works on the connection that IniciaCalculo is given.
+        /// </summary>
         public Calcular(string cadena_conexion)
         {
-            CADENA_CONEXION = cadena_conexion;
         }
 
         /// <summary>
