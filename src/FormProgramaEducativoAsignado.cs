@@ -35,6 +35,8 @@ namespace SIAA_
             // The date comes from the database server, not the local clock. Style 111 returns
             // yyyy/MM/dd, which matches the parse format below.
             consultaDatos(ref fecha_hoy, "SELECT CONVERT(VARCHAR, GETDATE(), 111) AS hoy");
+            // The error is already shown; without the date the form has nothing to list.
+            if (fecha_hoy.Rows.Count == 0) { Close(); return; }
             DateTime hoy = DateTime.ParseExact(fecha_hoy.Rows[0]["hoy"].ToString(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
 
             CiclosEscolaresResult ciclo_escolar_actual_y_anterior = calcular_ciclo.GetCicloEscolarActualYAnterior(6, hoy, false);

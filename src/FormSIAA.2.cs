@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Drawing;
@@ -381,9 +382,10 @@ namespace SIAA_
                 catch
                 {
                     // If the first path fails, a second guess is tried: a profile folder named
-                    // "user.DOMAIN". If that path also does not exist, the exception is not caught
-                    // here.
-                    fileSystemWatcher1.Path = "C:\\Users\\" + USUARIO + "." + x[0] + "\\Documents";
+                    // "user.DOMAIN". If that path also does not exist (a redirected or numbered
+                    // profile), the Documents folder that the system gives for the user is watched.
+                    try { fileSystemWatcher1.Path = "C:\\Users\\" + USUARIO + "." + x[0] + "\\Documents"; }
+                    catch { fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
                 }
 
                 // The account name is upper-cased only after the folder paths are built, so those
@@ -396,12 +398,15 @@ namespace SIAA_
                 // placeholders here, so it only returns the concatenated text.
                 search.Filter = String.Format("sAMAccountName=" + USUARIO);
                 search.PropertiesToLoad.Add("memberOf");
-                StringBuilder groupNames = new StringBuilder();
+                // The name of each group, the first part of its distinguished name, upper-cased.
+                List<String> x_grupo = new List<String>();
                 SearchResult result = null;
                 // Any directory error is treated the same as "account not found", and the method
                 // returns false.
                 try { result = search.FindOne(); }
                 catch { result = null; }
+                // The result holds its own copy of the properties, so the directory handles are released here.
+                search.SearchRoot.Dispose(); search.Dispose();
 
                 if (result != null)
                 {
@@ -416,16 +421,12 @@ namespace SIAA_
 
                     for (int propertyCounter = 0; propertyCounter < propertyCount; propertyCounter++)
                     {
-                        groupNames.Append((String)result.Properties["memberOf"][propertyCounter]);
-                        groupNames.Append("\n");
+                        String grupo = (String)result.Properties["memberOf"][propertyCounter];
+                        x_grupo.Add(grupo.Substring(grupo.IndexOf('=') + 1).Split(',')[0].Trim().ToUpper());
                     }
 
-                    // All group distinguished names are joined into one upper-case string, and the
-                    // checks below are plain substring tests. Because of that, a marker matches
-                    // any group whose name contains it. For example, "SISTEMAESCOLARVISUAL" is
-                    // also contained in "SUPERVISORESESCOLARVISUAL" only if the text lines up, and
-                    // "PSICOLOGIA" would match any group containing that word.
-                    String x_grupo = groupNames.ToString().Trim().ToUpper();
+                    // The checks below compare whole group names, so a marker only matches the
+                    // group of that name, not one whose name or OU path merely contains it.
 
                     // Each check adds a fixed label, with its own casing, to GRUPO. The modules
                     // receive these labels, so a label's exact spelling and casing must not be

@@ -67,9 +67,9 @@ namespace SIAA_
                 CONVERSACION_PROF_AUTORIDADES = id_autoridad;
                 CONVERSACION_PROF_NOMBRES_AUTORIDADES = nombre_autoridad;
 
-                // sfecha is in dd/mm/yyyy form (style 103), so DateTime.Parse depends on the
-                // current culture reading the day first.
-                DateTime fecha = DateTime.Parse(sfecha);
+                // sfecha is in dd/mm/yyyy form (style 103), and it is parsed as such whatever the
+                // client's regional settings.
+                DateTime fecha = DateTime.ParseExact(sfecha, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 // The school cycle starts in August. For example, 15/09/2023 gives 2023-2024 and
                 // 10/03/2024 gives 2023-2024.
                 if (fecha.Month >= 8) CONVERSACION_CICLO = fecha.Year.ToString() + "-" + (fecha.Year + 1).ToString(); else CONVERSACION_CICLO = (fecha.Year - 1).ToString() + "-" + fecha.Year.ToString();
@@ -94,6 +94,7 @@ namespace SIAA_
             int periodoActual = 6;
             DataTable hoy = new DataTable();
             consultaDatos(ref hoy, "SELECT CONVERT(VARCHAR, GETDATE(), 111) AS hoy");
+            if (hoy.Rows.Count == 0) return;
             // Style 111 returns yyyy/MM/dd, and it is parsed with the invariant culture, so this
             // date does not depend on the client's regional settings.
             DateTime fecha = DateTime.ParseExact(hoy.Rows[0]["hoy"].ToString(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
@@ -182,6 +183,8 @@ namespace SIAA_
 
             string consulta = "SELECT   CONVERT(VARCHAR, GETDATE(), 103) AS hoy";
             DataTable hoy = new DataTable(); consultaDatos(ref hoy, consulta);
+            // A failed query leaves the table empty; timerMensajeError then shows the error.
+            if (hoy.Rows.Count == 0) return;
 
             // The date is dd/mm/yyyy, so [1] is the month and [2] is the year.
             string[] sfecha = hoy.Rows[0]["hoy"].ToString().Split('/');
@@ -235,6 +238,7 @@ namespace SIAA_
             string periodo = "";
             string consulta = "SELECT   CONVERT(VARCHAR, GETDATE(), 103) AS hoy";
             DataTable hoy = new DataTable(); consultaDatos(ref hoy, consulta);
+            if (hoy.Rows.Count == 0) return;
 
             string[] sfecha = hoy.Rows[0]["hoy"].ToString().Split('/');
             int mes = Convert.ToInt32(sfecha[1].ToString());
@@ -378,22 +382,27 @@ namespace SIAA_
                     else
                         registryName = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
 
-                    RegistryKey clave = localMachine.OpenSubKey(registryName);
-                    // If the key is missing, OpenSubKey returns null and this throws. The catch
-                    // then leaves the result as "".
-                    string[] subkeys = clave.GetSubKeyNames();
-
-                    for (int i = 0; i < subkeys.Length; i++)
+                    // Each key opened here is closed when its block ends, the break included.
+                    using (RegistryKey clave = localMachine.OpenSubKey(registryName))
                     {
-                        RegistryKey subkey = localMachine.OpenSubKey(registryName + "\\" + subkeys[i]);
-                        var displayName = (string)subkey.GetValue("DisplayName");
-                        if (!string.IsNullOrEmpty(displayName))
+                        // If the key is missing, OpenSubKey returns null and this throws. The catch
+                        // then leaves the result as "".
+                        string[] subkeys = clave.GetSubKeyNames();
+
+                        for (int i = 0; i < subkeys.Length; i++)
                         {
-                            // The first uninstall entry whose DisplayName contains "SIAE" wins.
-                            if (displayName.Contains("SIAE"))
+                            using (RegistryKey subkey = localMachine.OpenSubKey(registryName + "\\" + subkeys[i]))
                             {
-                                versionSIAE = (string)subkey.GetValue("DisplayVersion");
-                                break;
+                                var displayName = (string)subkey.GetValue("DisplayName");
+                                if (!string.IsNullOrEmpty(displayName))
+                                {
+                                    // The first uninstall entry whose DisplayName contains "SIAE" wins.
+                                    if (displayName.Contains("SIAE"))
+                                    {
+                                        versionSIAE = (string)subkey.GetValue("DisplayVersion");
+                                        break;
+                                    }
+                                }
                             }
                         }
                     }
@@ -527,7 +536,8 @@ namespace SIAA_
                 }
                 catch
                 {
-                    fileSystemWatcher1.Path = @"C:\Users\" + CARPETA_USUARIO_DOCUMENTOS + "." + carpetaTemporal[0] + @"\Documents";
+                    try { fileSystemWatcher1.Path = @"C:\Users\" + CARPETA_USUARIO_DOCUMENTOS + "." + carpetaTemporal[0] + @"\Documents"; }
+                    catch { fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
                 }
 
                 string CARPETA_USUARIO_DOCUMENTOS_PASO = fileSystemWatcher1.Path + @"\tmp_siae_gestion_de_modulos.txt";

@@ -35,7 +35,8 @@ namespace SIAE.Tests
         public void Grupos_UnaCuentaSinGrupoConocidoCierraElPrograma()
         {
             using (BaseDeDatos bd = new BaseDeDatos())
-            using (Programa p = new Programa(bd, "Biblioteca", "Profesores"))
+            // Only whole group names count: not a name or an OU path that merely contains a marker.
+            using (Programa p = new Programa(bd, "Biblioteca", "Profesores", "SupervisoresTutoriaAuxiliar", "Biblioteca,ou=AreaAcademica"))
             {
                 p.Inicia();
                 Assert.Equal("", p.Campo<string>("GRUPO"));

@@ -25,6 +25,20 @@ namespace SIAE.Tests
                 Assert.Equal("SupervisoresEscolarVisual grupo-computacion ", p.Campo<string>("GRUPO"));
                 Assert.False(p.Ventana.IsDisposed);
             }
+            // A profile whose Documents folder is at neither guessed place: the user's own Documents folder is watched.
+            string documentos = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "C:\\Users\\prueba\\Documents");
+            Directory.Move(documentos, documentos + ".movida");
+            try
+            {
+                using (BaseDeDatos bd = new BaseDeDatos())
+                using (Programa p = new Programa(bd, "SupervisoresEscolarVisual"))
+                {
+                    p.Inicia();
+                    Assert.Equal("SupervisoresEscolarVisual ", p.Campo<string>("GRUPO"));
+                    Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), p.Campo<FileSystemWatcher>("fileSystemWatcher1").Path);
+                }
+            }
+            finally { Directory.Move(documentos + ".movida", documentos); }
         }
 
         [Fact]
@@ -69,7 +83,11 @@ namespace SIAE.Tests
                 bd.Ejecuta("INSERT INTO CiclosEscolares VALUES ('2026-2027', 'S1')");
                 bd.Ejecuta("INSERT INTO AutoridadesCargos VALUES (7, 'SECRETARIO GENERAL', 'ADM', 'PRUEBA')");
                 bd.Ejecuta("INSERT INTO ConversacionProfesor VALUES (1, '2026-2027', 'S1', 7, 1, 1)");
-                p.Inicia();
+                // On a month-first client the server's 15/09/2026 is still read day first.
+                System.Globalization.CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try { p.Inicia(); }
+                finally { Thread.CurrentThread.CurrentCulture = cultura; }
                 Assert.True(p.Campo<ToolStripMenuItem>("Profesores_Preguntas").Available);
                 Assert.Equal("2026-2027 S1 7 SECRETARIA GENERAL", string.Join(" ", p.Campo<string>("CONVERSACION_CICLO"), p.Campo<string>("CONVERSACION_PERIODO"),
                     p.Campo<string>("CONVERSACION_PROF_AUTORIDADES"), p.Campo<string>("CONVERSACION_PROF_NOMBRES_AUTORIDADES")));
