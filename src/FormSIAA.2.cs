@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using System.Security.Principal;
 using System.DirectoryServices;
