@@ -16,7 +16,7 @@ namespace SIAA_
 {
     public partial class FormSIAA : System.Windows.Forms.Form
     {
-        #region [1] Botón Alumnos: SeguroFacultativoToolStripMenuItem_Click
+        #region Botón Alumnos: SeguroFacultativoToolStripMenuItem_Click
         private void Alumnos_SeguroFacultativoToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -25,7 +25,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [2] Botón Alumnos: Tutorias_Click
+        #region Botón Alumnos: Tutorias_Click
         private void Alumnos_Tutorias_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -34,7 +34,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [3] Botón Alumnos: AvisosPortalWeb_Click
+        #region Botón Alumnos: AvisosPortalWeb_Click
         private void Alumnos_AvisosPortalWeb_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -43,7 +43,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [4] Botón Grupos: Capturas_Click
+        #region Botón Grupos: Capturas_Click
         private void Grupos_Captura_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -52,7 +52,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [5] Botón Mapa de Aulas: PorEdificio_Click
+        #region Botón Mapa de Aulas: PorEdificio_Click
         private void Grupos_MapaDeAulas_PorEdificio_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -61,7 +61,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [6] Botón Mapa de Aulas: Horario_Click
+        #region Botón Mapa de Aulas: Horario_Click
         private void Grupos_MapaDeAulas_Horario_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -70,7 +70,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [7] Botón Grupos: ImpresionDeHorariosDePaquetes_Click
+        #region Botón Grupos: ImpresionDeHorariosDePaquetes_Click
         private void Grupos_ImpresionDeHorariosDePaquetes_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -79,7 +79,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [8] Botón Grupos: GuruposPorPeriodoEscolar_ConsultaEnPantalla_Click
+        #region Botón Grupos: GuruposPorPeriodoEscolar_ConsultaEnPantalla_Click
         private void Grupos_GruposPorPeriodoEscolar_ConsultaEnPantalla_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -88,7 +88,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [9] Botón Grupos: GruposPorPeriodoEscolar_ImprimirReporteDeGrupos_Click
+        #region Botón Grupos: GruposPorPeriodoEscolar_ImprimirReporteDeGrupos_Click
         private void Grupos_GruposPorPeriodoEscolar_ImprimirReporteDeGrupos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -97,7 +97,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [10] Botón Grupos: ListasDeAsistencia_Click
+        #region Botón Grupos: ListasDeAsistencia_Click
         private void ListasDeAsistencia()
         {
             String GRUPO_ = GRUPO.Replace("AdministradoresAlumnos", "SupervisoresEscolarVisual");
@@ -121,7 +121,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [11] Botón Grupos: ListaDeExamenes_Examenes_Click
+        #region Botón Grupos: ListaDeExamenes_Examenes_Click
         private void Grupos_ListaDeExamenes_Examenes_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -130,7 +130,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [12] Botón Grupos: ListaDeExamenes_CargarArchivoPagos_Click
+        #region Botón Grupos: ListaDeExamenes_CargarArchivoPagos_Click
         private void Grupos_ListaDeExamenes_CargarArchivoPagos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -139,7 +139,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [13] Botón Grupos: ListaDeExamenes_SolicitarExamenesAutomaticamente_Click
+        #region Botón Grupos: ListaDeExamenes_SolicitarExamenesAutomaticamente_Click
         private void Grupos_ListaDeExamenes_SolicitarExamenesAutomaticamente_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -148,7 +148,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [14] Botón Grupos: SIIA_ListadoParaCapturas_Click
+        #region Botón Grupos: SIIA_ListadoParaCapturas_Click
         private void Grupos_SIIA_ListadoParaCapturas_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -157,7 +157,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [15] Botón Grupos: SIIA_CargarActividades_Click
+        #region Botón Grupos: SIIA_CargarActividades_Click
         private void Grupos_SIIA_CargarActividades_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -166,7 +166,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [16] Botón Grupos: SIIA_CargarSinodales_Click
+        #region Botón Grupos: SIIA_CargarSinodales_Click
         private void Grupos_SIIA_CargarSinodales_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -175,7 +175,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [17] Botón Grupos: DUI_ImportarExportarInscripciones_Click
+        #region Botón Grupos: DUI_ImportarExportarInscripciones_Click
         private void Grupos_DUI_ImportarExportarInscripciones_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -184,7 +184,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [18] Botón Grupos: DUI_ImportarExportarGrupos_Click
+        #region Botón Grupos: DUI_ImportarExportarGrupos_Click
         private void Grupos_DUI_ImportarExportarGrupos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -193,7 +193,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [19] Botón Grupos: DUI_ActualizarDatos_Click
+        #region Botón Grupos: DUI_ActualizarDatos_Click
         private void Grupos_DUI_ActualizarDatos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -202,7 +202,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [20] Botón Grupos: DUI_ActualizarGrupos_Click
+        #region Botón Grupos: DUI_ActualizarGrupos_Click
         private void Grupos_DUI_ActualizarGrupos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -211,7 +211,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [21] Botón Grupos: DUI_ConfigurarServicioDUI_Click
+        #region Botón Grupos: DUI_ConfigurarServicioDUI_Click
         private void Grupos_DUI_ConfigurarServicioDUI_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -220,7 +220,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [22] Botón Grupos: DUI_ExportarAlumnosParaExamenDeUbicacion_Click
+        #region Botón Grupos: DUI_ExportarAlumnosParaExamenDeUbicacion_Click
         private void Grupos_DUI_ExportarAlumnosParaExamenDeUbicacion_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -229,7 +229,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [23] Botón Grupos: EvaluacionDocente_GenerarArchivoExcelParaEnvio_Click
+        #region Botón Grupos: EvaluacionDocente_GenerarArchivoExcelParaEnvio_Click
         private void Grupos_EvaluacionDocente_GenerarArchivoExcelParaEnvio_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -238,7 +238,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [24] Botón Grupos: EvaluacionDocente_ActualizarDatosDeLaEvaluacion_Click
+        #region Botón Grupos: EvaluacionDocente_ActualizarDatosDeLaEvaluacion_Click
         private void Grupos_EvaluacionDocente_ActualizarDatosDeLaEvaluacion_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -247,7 +247,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [25] Grupos: GruposSaturadosToolStripMenuItem_Click
+        #region Grupos: GruposSaturadosToolStripMenuItem_Click
         private void Grupos_GruposSaturadosToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -256,7 +256,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [26] Grupos: AnalisisGruposPreinscripciones_Click
+        #region Grupos: AnalisisGruposPreinscripciones_Click
         private void Grupos_Preinscripciones_AnalisisGruposPreinscripciones_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -265,7 +265,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [27] Grupos: AutorizarPreinscripcionesEnBloque_Click
+        #region Grupos: AutorizarPreinscripcionesEnBloque_Click
         private void Grupos_Preinscripciones_AutorizarPreinscripcionesEnBloque_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -274,7 +274,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [28] Grupos: BuscaHorarioParaMateriaEnListaDeEsperaToolStripMenuItem_Click
+        #region Grupos: BuscaHorarioParaMateriaEnListaDeEsperaToolStripMenuItem_Click
         private void Grupos_BuscaHorarioParaMateriaEnListaDeEsperaToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -283,7 +283,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [29] Grupos: ExportarDatosParaCHAMILO_Click
+        #region Grupos: ExportarDatosParaCHAMILO_Click
         private void Grupos_ExportarDatosParaCHAMILO_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -292,7 +292,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [30] Grupos: EstructuraCarpetasTalleres_Click
+        #region Grupos: EstructuraCarpetasTalleres_Click
         private void Grupos_Inscripciones_EstructuraCarpetasTalleres_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -301,7 +301,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [31] Grupos: EstructuraCarpetasEvidencias_Click
+        #region Grupos: EstructuraCarpetasEvidencias_Click
         private void Grupos_Inscripciones_EstructuraCarpetasEvidencias_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -310,7 +310,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [32] Botón Profesores: Datos_Click
+        #region Botón Profesores: Datos_Click
         private void Profesores_Datos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -319,7 +319,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [33] Botón Profesores: ListasDeProfesores_Click
+        #region Botón Profesores: ListasDeProfesores_Click
         private void Profesores_ListasDeProfesores_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -328,7 +328,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [34] Botón Profesores: Impresion_Horario_Click
+        #region Botón Profesores: Impresion_Horario_Click
         private void Profesores_Impresion_Horario_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -337,7 +337,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [35] Botón Profesores: Impresion_HorarioADetalle_Click
+        #region Botón Profesores: Impresion_HorarioADetalle_Click
         private void Profesores_Impresion_HorarioADetalle_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -346,7 +346,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [36] Botón Profesores: Impresion_Completo_Click
+        #region Botón Profesores: Impresion_Completo_Click
         private void Profesores_Impresion_Completo_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -355,7 +355,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [37] Botón Profesores: PropuestasNombrameinto_Click
+        #region Botón Profesores: PropuestasNombrameinto_Click
         private void Profesores_PropuestasNombrameinto_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -364,7 +364,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [38] Botón Profesores: ListasDeAsistencias_Click
+        #region Botón Profesores: ListasDeAsistencias_Click
         private void Profesores_ListasDeAsistencias_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -373,7 +373,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [39] Botón Profesores: HistorialHoras_PorPeriodoPromediosYActividadesToolStripMenuItem_Click
+        #region Botón Profesores: HistorialHoras_PorPeriodoPromediosYActividadesToolStripMenuItem_Click
         private void Profesores_HistorialHoras_PorPeriodoPromediosYActividadesToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -382,7 +382,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [40] Botón Profesores: HistorialHoras_MateriasPredominantesQueImparteToolStripMenuItem_Click
+        #region Botón Profesores: HistorialHoras_MateriasPredominantesQueImparteToolStripMenuItem_Click
         private void Profesores_HistorialHoras_MateriasPredominantesQueImparteToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -391,7 +391,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [41] Botón Profesores: CuerposAcademicos_Click
+        #region Botón Profesores: CuerposAcademicos_Click
         private void Profesores_CuerposAcademicos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -400,7 +400,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [42] Botón Profesores: ProgramaEducativoAsignado_Click
+        #region Botón Profesores: ProgramaEducativoAsignado_Click
         private void Profesores_ProgramaEducativoAsignado_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -409,7 +409,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [43] Botón Profesores: Preguntas_Click
+        #region Botón Profesores: Preguntas_Click
         private void Profesores_Preguntas_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -418,7 +418,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [44] Botón Profesores: CargarArchivoConJustificacionesSIIA_Click
+        #region Botón Profesores: CargarArchivoConJustificacionesSIIA_Click
         private void Profesores_CargarArchivoConJustificacionesSIIA_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -427,7 +427,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [45] Botón Profesores: ActualizacionDeClaveSIIADeActividades_Cli
+        #region Botón Profesores: ActualizacionDeClaveSIIADeActividades_Cli
         private void Profesores_ActualizacionDeClaveSIIADeActividades_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -436,7 +436,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [46] Botón Profesores: EnviarCorreosAProfesores_ConCalificacio_Click
+        #region Botón Profesores: EnviarCorreosAProfesores_ConCalificacio_Click
         private void Profesores_EnviarCorreosAProfesores_ConCalificacionesPendientes_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -445,7 +445,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [47] Botón Profesores: EnviarCorreosAProfesores_ActualizacionesE_Click
+        #region Botón Profesores: EnviarCorreosAProfesores_ActualizacionesE_Click
         private void Profesores_EnviarCorreosAProfesores_ActualizacionesEnListasDeGrupos_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -454,7 +454,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [48] Botón Profesores: EnviarVorreosAProfesores_EnviarCopiaPara_Click
+        #region Botón Profesores: EnviarVorreosAProfesores_EnviarCopiaPara_Click
         private void Profesores_EnviarVorreosAProfesores_EnviarCopiaParaVarios_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -463,7 +463,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [49] Botón Profesores: Autoridades_Click
+        #region Botón Profesores: Autoridades_Click
         private void Profesores_Autoridades_Click(System.Object sender, System.EventArgs e)
         {
             imagenCargando("muestra");
@@ -472,7 +472,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [50] Menú: Materias
+        #region Menú: Materias
         private void casosMaterias()
         {
             switch (FUNCION_BOTON)
@@ -485,7 +485,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [51] Menú: Profesores
+        #region Menú: Profesores
         private void casosProfesores()
         {
             switch (FUNCION_BOTON)
@@ -567,7 +567,7 @@ namespace SIAA_
         }
         #endregion
 
-        #region [52] Menú: Grupos
+        #region Menú: Grupos
         private void casosGrupos()
         {
             switch (FUNCION_BOTON)
