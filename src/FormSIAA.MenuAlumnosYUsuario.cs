@@ -369,8 +369,8 @@ namespace SIAA_
             if (WindowsIdentity.GetCurrent().IsAuthenticated)
             {
                 USUARIO = WindowsIdentity.GetCurrent().Name;
-                string[] x = USUARIO.Split('\\');
-                USUARIO = x[1];
+                string[] cuenta = USUARIO.Split('\\');
+                USUARIO = cuenta[1];
 
                 try
                 {
@@ -383,7 +383,7 @@ namespace SIAA_
                     // If the first path fails, a second guess is tried: a profile folder named
                     // "user.DOMAIN". If that path also does not exist (a redirected or numbered
                     // profile), the Documents folder that the system gives for the user is watched.
-                    try { fileSystemWatcher1.Path = "C:\\Users\\" + USUARIO + "." + x[0] + "\\Documents"; }
+                    try { fileSystemWatcher1.Path = "C:\\Users\\" + USUARIO + "." + cuenta[0] + "\\Documents"; }
                     catch { fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
                 }
 
@@ -398,7 +398,7 @@ namespace SIAA_
                 search.Filter = String.Format("sAMAccountName=" + USUARIO);
                 search.PropertiesToLoad.Add("memberOf");
                 // The name of each group, the first part of its distinguished name, upper-cased.
-                List<String> x_grupo = new List<String>();
+                List<String> grupos = new List<String>();
                 SearchResult result = null;
                 // Any directory error is treated the same as "account not found", and the method
                 // returns false.
@@ -421,7 +421,7 @@ namespace SIAA_
                     for (int propertyCounter = 0; propertyCounter < propertyCount; propertyCounter++)
                     {
                         String grupo = (String)result.Properties["memberOf"][propertyCounter];
-                        x_grupo.Add(grupo.Substring(grupo.IndexOf('=') + 1).Split(',')[0].Trim().ToUpper());
+                        grupos.Add(grupo.Substring(grupo.IndexOf('=') + 1).Split(',')[0].Trim().ToUpper());
                     }
 
                     // The checks below compare whole group names, so a marker only matches the
@@ -430,100 +430,100 @@ namespace SIAA_
                     // Each check adds a fixed label, with its own casing, to GRUPO. The modules
                     // receive these labels, so a label's exact spelling and casing must not be
                     // changed.
-                    if (x_grupo.Contains("SUPERVISORESESCOLARVISUAL"))
+                    if (grupos.Contains("SUPERVISORESESCOLARVISUAL"))
                     {
                         GRUPO += "SupervisoresEscolarVisual ";
 
                     }
-                    if (x_grupo.Contains("GRUPO-COMPUTACION"))
+                    if (grupos.Contains("GRUPO-COMPUTACION"))
                     {
                         GRUPO += "grupo-computacion ";
                     }
-                    if (x_grupo.Contains("JEFEDEPARTAMENTOESCOLAR"))
+                    if (grupos.Contains("JEFEDEPARTAMENTOESCOLAR"))
                     {
                         GRUPO += "JefeDepartamentoEscolar ";
                     }
-                    if (x_grupo.Contains("SISTEMAESCOLARVISUAL"))
+                    if (grupos.Contains("SISTEMAESCOLARVISUAL"))
                     {
                         GRUPO += "SistemaEscolarVisual ";
                     }
-                    if (x_grupo.Contains("SISTEMAESCOLARPOSGRADO"))
+                    if (grupos.Contains("SISTEMAESCOLARPOSGRADO"))
                     {
                         GRUPO += "SistemaEscolarPosgrado ";
                     }
-                    if (x_grupo.Contains("GRUPO-SECADMINISTRATIVA"))
+                    if (grupos.Contains("GRUPO-SECADMINISTRATIVA"))
                     {
                         GRUPO += "grupo-secadministrativa ";
                     }
-                    if (x_grupo.Contains("DIRECCIONESCOLARVISUAL"))
+                    if (grupos.Contains("DIRECCIONESCOLARVISUAL"))
                     {
                         GRUPO += "DireccionEscolarVisual ";
                     }
-                    if (x_grupo.Contains("COORDINADORES-LICENCIATURA"))
+                    if (grupos.Contains("COORDINADORES-LICENCIATURA"))
                     {
                         GRUPO += "coordinadores-licenciatura ";
                     }
-                    if (x_grupo.Contains("COORDINADORESPOSGRADO"))
+                    if (grupos.Contains("COORDINADORESPOSGRADO"))
                     {
                         GRUPO += "CoordinadoresPosgrado ";
                     }
-                    if (x_grupo.Contains("COMPUTO-MAESTROS"))
+                    if (grupos.Contains("COMPUTO-MAESTROS"))
                     {
                         GRUPO += "computo-maestros ";
                     }
-                    if (x_grupo.Contains("AREAACADEMICA"))
+                    if (grupos.Contains("AREAACADEMICA"))
                     {
                         GRUPO += "AreaAcademica ";
                     }
-                    if (x_grupo.Contains("EXAMENESPROFESIONALES"))
+                    if (grupos.Contains("EXAMENESPROFESIONALES"))
                     {
                         GRUPO += "ExamenesProfesionales ";
                     }
-                    if (x_grupo.Contains("CONTROLASISTENCIAS"))
+                    if (grupos.Contains("CONTROLASISTENCIAS"))
                     {
                         GRUPO += "ControlAsistencias ";
                     }
-                    if (x_grupo.Contains("INVESTIGACIONEDUCATIVA"))
+                    if (grupos.Contains("INVESTIGACIONEDUCATIVA"))
                     {
                         GRUPO += "InvestigacionEducativa ";
                     }
-                    if (x_grupo.Contains("GRUPO-SECRETARIAGENERAL"))
+                    if (grupos.Contains("GRUPO-SECRETARIAGENERAL"))
                     {
                         GRUPO += "grupo-secretariageneral ";
                     }
-                    if (x_grupo.Contains("COORDINACIONSERVICIOSOCIAL"))
+                    if (grupos.Contains("COORDINACIONSERVICIOSOCIAL"))
                     {
                         GRUPO += "CoordinacionServicioSocial ";
                     }
-                    if (x_grupo.Contains("GRUPO-SSOCIAL"))
+                    if (grupos.Contains("GRUPO-SSOCIAL"))
                     {
                         GRUPO += "grupo-ssocial ";
                     }
-                    if (x_grupo.Contains("CONSULTAPROFESORES"))
+                    if (grupos.Contains("CONSULTAPROFESORES"))
                     {
                         GRUPO += "consultaprofesores ";
                     }
-                    if (x_grupo.Contains("ADMINISTRADORESALUMNOS"))
+                    if (grupos.Contains("ADMINISTRADORESALUMNOS"))
                     {
                         GRUPO += "AdministradoresAlumnos ";
                     }
-                    if (x_grupo.Contains("ADMINISTRADORESDOCENTES"))
+                    if (grupos.Contains("ADMINISTRADORESDOCENTES"))
                     {
                         GRUPO += "AdministradoresDocentes ";
                     }
-                    if (x_grupo.Contains("COORDINACIONTUTORIA"))
+                    if (grupos.Contains("COORDINACIONTUTORIA"))
                     {
                         GRUPO += "CoordinacionTutoria ";
                     }
-                    if (x_grupo.Contains("PSICOLOGIA"))
+                    if (grupos.Contains("PSICOLOGIA"))
                     {
                         GRUPO += "Psicologia ";
                     }
-                    if (x_grupo.Contains("SUPERVISORESTUTORIA"))
+                    if (grupos.Contains("SUPERVISORESTUTORIA"))
                     {
                         GRUPO += "SupervisoresTutoria ";
                     }
-                    if (x_grupo.Contains("APOYODOCENTES"))
+                    if (grupos.Contains("APOYODOCENTES"))
                     {
                         GRUPO += "ApoyoDocentes ";
                     }
@@ -560,7 +560,7 @@ namespace SIAA_
                 // Keeps the designed ratio of about 1.263 wide to 1 high. For example, on a
                 // 768-pixel-high screen the height is 708 and the width is round(708 × 1.263) =
                 // 894.
-                this.Width = (int)Math.Round(this.Height * (decimal)1.263); //Para que haya una relación aceptable de proporción vertical y horizontal
+                this.Width = (int)Math.Round(this.Height * 1.263m); //Para que haya una relación aceptable de proporción vertical y horizontal
             }
         }
 
@@ -588,7 +588,7 @@ namespace SIAA_
                 // and bytes that are not a valid image make the Bitmap constructor throw. GDI+
                 // needs the stream to stay open while the bitmap is in use, so it is not disposed
                 // here.
-                pictureBoxFondoDePantalla.Image = (Image)new Bitmap((Stream) new System.IO.MemoryStream((byte[])dataTableFondoPantalla.Rows[0]["fondo_pantalla_principal"]));
+                pictureBoxFondoDePantalla.Image = new Bitmap(new MemoryStream((byte[])dataTableFondoPantalla.Rows[0]["fondo_pantalla_principal"]));
                 // Hyphens in the faculty name are shown as spaces in the title. The text is
                 // appended each time this runs, so calling it twice repeats the name.
                 this.Text += " DE LA " + dataTableFondoPantalla.Rows[0]["nombre"].ToString().ToUpper().Replace('-', ' ');

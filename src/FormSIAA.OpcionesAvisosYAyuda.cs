@@ -188,8 +188,8 @@ namespace SIAA_
 
             // The date is dd/mm/yyyy, so [1] is the month and [2] is the year.
             string[] sfecha = hoy.Rows[0]["hoy"].ToString().Split('/');
-            int mes = Convert.ToInt32(sfecha[1].ToString());
-            int anio = Convert.ToInt32(sfecha[2].ToString());
+            int mes = Convert.ToInt32(sfecha[1]);
+            int anio = Convert.ToInt32(sfecha[2]);
             // This uses the same rule as the general notices: from August on it is S1 of the cycle
             // that starts this year.
             string periodo = (mes >= 8) ? "S1" : "S2";
@@ -241,8 +241,8 @@ namespace SIAA_
             if (hoy.Rows.Count == 0) return;
 
             string[] sfecha = hoy.Rows[0]["hoy"].ToString().Split('/');
-            int mes = Convert.ToInt32(sfecha[1].ToString());
-            int anio = Convert.ToInt32(sfecha[2].ToString());
+            int mes = Convert.ToInt32(sfecha[1]);
+            int anio = Convert.ToInt32(sfecha[2]);
 
             // Coordinators use their own calendar. May to October is S1 of the cycle that starts
             // this year. November and December are S2 of that same cycle. January to April is S2
@@ -540,11 +540,9 @@ namespace SIAA_
                     catch { fileSystemWatcher1.Path = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments); }
                 }
 
-                string CARPETA_USUARIO_DOCUMENTOS_PASO = fileSystemWatcher1.Path + @"\tmp_siae_gestion_de_modulos.txt";
-
                 // From here on the field holds the full file path rather than "", so this block is
                 // skipped on later ticks.
-                CARPETA_USUARIO_DOCUMENTOS = CARPETA_USUARIO_DOCUMENTOS_PASO;
+                CARPETA_USUARIO_DOCUMENTOS = fileSystemWatcher1.Path + @"\tmp_siae_gestion_de_modulos.txt";
             }
 
             string cadena = System.IO.File.ReadAllText(CARPETA_USUARIO_DOCUMENTOS);
